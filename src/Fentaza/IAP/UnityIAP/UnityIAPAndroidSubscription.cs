@@ -1,0 +1,8 @@
+namespace Fentaza.IAP.UnityIAP {
+	public class UnityIAPAndroidSubscription : SubscriptionModel
+	{
+		public UnityIAPAndroidSubscription ()
+		{
+		}
+	}
+}

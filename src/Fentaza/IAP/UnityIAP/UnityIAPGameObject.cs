@@ -1,0 +1,10 @@
+using Fentaza.Analytics;
+
+namespace Fentaza.IAP.UnityIAP {
+	internal class UnityIAPGameObject : IAPGameObject {
+		public UnityIAPGameObject() {
+		}
+	}
+
+
+}

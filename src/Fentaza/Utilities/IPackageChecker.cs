@@ -1,0 +1,9 @@
+#if UNITY_ANDROID
+namespace Fentaza.Utilities
+{
+    public interface IPackageChecker
+    {
+        bool isPackageInstalled (string identifier);
+    }
+}
+#endif

@@ -1,0 +1,48 @@
+using System;
+using UnityEngine;
+using UnityEngine.UI;
+
+public class WalletElement : MonoBehaviour {
+
+	AndroidJavaObject aObj;
+	string walletElement;
+
+
+	public WalletElement (string walletElement)
+	{
+		aObj = new AndroidJavaObject ("com.vmax.unity.plugin.android.WalletElementPlugin",new object[]{walletElement});
+		this.walletElement = walletElement;
+
+	}
+
+	public void setWalletListener()
+	{
+		aObj.Call ("setWalletListener");
+
+	}
+	public void setCallbackHandlerName(String callbackHandlerName)
+	{
+		aObj.Call ("setCallbackHandlerName",callbackHandlerName);
+	}
+
+	public void getTotalVirtualCurrency()
+	{
+		aObj.Call ("getTotalVirtualCurrency");
+	}
+
+	public void awardVirtualCurrency(string currency)
+	{
+		aObj.Call ("awardVirtualCurrency",currency);
+	}
+
+	public void spendVirtualCurrency(string currency)
+	{
+		aObj.Call ("spendVirtualCurrency",currency);
+	}
+
+	public void setCurrencyIcon(string drawableIconName)
+	{
+		aObj.Call ("setCurrencyIcon",drawableIconName);
+	}
+
+}
