@@ -22,6 +22,10 @@ namespace VMaxAdiOS{
 		public string Markup { set; get; }
 	}
 
+	public class EventArgsWithInt : EventArgs{
+		public int Value { set; get; }
+	}
+
 	public class EventArgsWithIntWithInt : EventArgs{
 		public int Value1 { set; get; }
 		public int Value2 { set; get; }

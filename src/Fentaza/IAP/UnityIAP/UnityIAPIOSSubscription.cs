@@ -16,7 +16,7 @@ namespace Fentaza.IAP.UnityIAP {
 
 		public override bool IsSubsricbtionActive ()
 		{
-			return DateTime.Now < SubscriptionExpirationDate && CancellationDate > DateTime.Now;
+			return DateTime.Now < SubscriptionExpirationDate && (CancellationDate == DateTime.MinValue || CancellationDate > DateTime.Now);
 		}
 
 		public override string ToString ()

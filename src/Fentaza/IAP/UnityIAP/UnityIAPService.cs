@@ -193,6 +193,10 @@ namespace Fentaza.IAP.UnityIAP
             }
             else if (Application.platform == RuntimePlatform.Android)
             {
+                if (onGetSubscription != null)
+                {
+                    onGetSubscription(this, new UnityIAPSubscriptionResult(subscription.Select(e => (SubscriptionModel)new UnityIAPAndroidSubscription { ProductId = e.purchasedProduct.definition.id }).ToList()));
+                }
             }
         }
         /// <summary>

@@ -1,0 +1,8 @@
+using System;
+
+namespace Fentaza.Ads
+{
+    public class AdsResult : EventArgs
+    {
+    }
+}

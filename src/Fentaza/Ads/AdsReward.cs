@@ -1,0 +1,6 @@
+namespace Fentaza.Ads
+{
+    public class AdsReward
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System;
+
+namespace Fentaza.Analytics
+{
+    public class AnalyticsResult : EventArgs
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System;
+
+namespace Fentaza.Core.GameObjects
+{
+    public class PushSharedData : EventArgs
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Fentaza.GameService
+{
+    public class AchievementResult : GameServiceResult
+    {
+    }
+}

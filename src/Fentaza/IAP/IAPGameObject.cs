@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace Fentaza.IAP
+{
+    public class IAPGameObject : MonoBehaviour
+    {
+        public IIAP InAppPurchase { get; set; }
+    }
+}

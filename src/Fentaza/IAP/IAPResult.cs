@@ -1,0 +1,11 @@
+using System;
+
+namespace Fentaza.IAP
+{
+    public class IAPResult : EventArgs
+    {
+        public bool IsSuccess { get; protected set; }
+        public Exception Error { get; protected set; }
+        public bool IsCancelled { get; protected set; }
+    }
+}

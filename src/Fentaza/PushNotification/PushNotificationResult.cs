@@ -1,0 +1,8 @@
+using System;
+
+namespace Fentaza.PushNotification
+{
+    public class PushNotificationResult : EventArgs
+    {
+    }
+}

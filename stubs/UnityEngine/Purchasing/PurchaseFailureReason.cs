@@ -1,0 +1,10 @@
+// Stand-in for Unity IAP's PurchaseFailureReason.
+namespace UnityEngine.Purchasing
+{
+    public enum PurchaseFailureReason
+    {
+        ProductUnavailable,
+        PaymentDeclined,
+        UserCancelled
+    }
+}
