@@ -1,13 +1,11 @@
-// Stand-in for Unity's GameObject: a named holder of the components added to it.
+// Stand-in for Unity's GameObject: a named object that components are added to.
 using System;
-using System.Collections.Generic;
 
 namespace UnityEngine
 {
     public class GameObject
     {
         public string name;
-        readonly List<Component> components = new List<Component>();
 
         public GameObject(string name)
         {
@@ -16,9 +14,7 @@ namespace UnityEngine
 
         public T AddComponent<T>() where T : Component
         {
-            var component = Activator.CreateInstance<T>();
-            components.Add(component);
-            return component;
+            return Activator.CreateInstance<T>();
         }
     }
 }

@@ -1,14 +1,13 @@
-// Stand-in for Unity's Sprite: a texture and the part of it that is shown.
+// Stand-in for Unity's Sprite: the texture that it shows.
 namespace UnityEngine
 {
     public class Sprite
     {
         public Texture2D texture { get; private set; }
-        public Rect rect { get; private set; }
 
         public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot)
         {
-            return new Sprite { texture = texture, rect = rect };
+            return new Sprite { texture = texture };
         }
     }
 }
