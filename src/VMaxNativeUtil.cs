@@ -26,8 +26,10 @@ public class VMaxNativeUtil : MonoBehaviour
 			Debug.Log ("Error Code : 901");
 			if (url.Contains("=")){
 				url = url.Split('=')[0];
+				StartCoroutine (downloadImage (context, url, sprite));
+			} else {
+				context.OnDownLoadComplete(null);
 			}
-			StartCoroutine (downloadImage (context, url, sprite));
 		} else {
 			www.LoadImageIntoTexture (texture);
 			sprite.sprite = Sprite.Create (texture, new Rect (0.0f, 0.0f, texture.width, texture.height), new Vector2(0.5f,0.5f));

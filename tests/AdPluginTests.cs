@@ -103,13 +103,16 @@ namespace Tests
             Assert.Equal((40, 30), (component.iconImageSprite.sprite.texture.width, component.iconImageSprite.sprite.texture.height));
             ad.iconImage.url = "file://" + icon + ".missing";
             Assert.Equal(1, failures);
+            File.WriteAllText(icon + ".txt", "no image");
+            ad.iconImage.url = "file://" + icon + ".txt";
+            Assert.Equal(2, failures);
 
             var clicks = 0;
             component.iconButton.onClick.AddListener(() => clicks++);
             ad.iconImage.url = null;
             component.iconButton.onClick.Invoke();
             Assert.Same(component.originalImageSprite, component.iconButton.image.sprite);
-            Assert.Equal((0, 2), (clicks, failures));
+            Assert.Equal((0, 3), (clicks, failures));
         }
     }
 }
